@@ -1,0 +1,22 @@
+using System;
+
+namespace PROJETO.Reports
+{
+    public partial class RelBoletim : System.Web.UI.Page
+    {
+        protected override void OnLoad(EventArgs e)
+        {
+            Utility.CheckAuthentication((System.Web.UI.Page)this, true);
+        }
+
+        protected override void OnInit(EventArgs e) {
+            // Setup happens in OnInit; OnLoad later checks the user's login.
+            ReportConfiguration config = new ReportConfiguration(@"RelBoletim.trdx", @"~/Secretaria/Relatorio Secretaria/");
+            config.RegisterDataSource(@"RelBoletim.trdx","GV_DS_","bririvik_bravotra");
+
+            // The configuration reaches the viewer as one report parameter.
+            TelerikReportViewer1.ReportSource.Parameters.Add("GV_REPORT_CONFIGURATION", config );
+
+        }
+    }
+}
