@@ -1,0 +1,9 @@
+DELETE FROM igreja; DELETE FROM distrito; DELETE FROM coordenacao; DELETE FROM supervisao; DELETE FROM celula; DELETE FROM membro;
+INSERT INTO igreja VALUES (1, 'Igreja Central');
+INSERT INTO distrito VALUES (1, 'Norte', 1), (2, 'Sul', 1);
+INSERT INTO coordenacao VALUES (1, 'Coord A', 1), (2, 'Coord B', 2);
+INSERT INTO supervisao VALUES (1, 'Sup A', 1), (2, 'Sup B', 2);
+INSERT INTO celula VALUES (1, 'Alfa', 1), (2, 'Beta', 2), (3, 'Gama', 2);
+INSERT INTO membro VALUES (1, 'Ana', LAST_DAY(CURDATE()) - INTERVAL 30 YEAR, 1), (2, 'Bruno', CURDATE() - INTERVAL 483 MONTH, 1),
+  (3, 'Carla', CURDATE() - INTERVAL DAY(CURDATE()) - 1 DAY - INTERVAL 20 YEAR, 2), (4, 'Diego', '1990-02-10', 1),
+  (5, 'Elisa', '1985-07-05', 2), (6, 'Fabio', CURDATE() - INTERVAL 485 MONTH, 1);
