@@ -8,45 +8,38 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Xml.Linq;
 using MySqlConnector;
-using Telerik.Reporting;
 
 namespace Telerik.Reporting
 {
     public class ParameterCollection : Dictionary<string, object> { }
 
-    public abstract class ReportSource
-    {
-        public ParameterCollection Parameters { get; } = new ParameterCollection();
-    }
+    public abstract class ReportSource { public ParameterCollection Parameters { get; } = new ParameterCollection(); }
 
-    public class UriReportSource : ReportSource
-    {
-        public string Uri { get; set; }
-    }
+    public class UriReportSource : ReportSource { public string Uri { get; set; } }
 }
 
 namespace Telerik.ReportViewer.WebForms
 {
     public class ReportViewer : WebControl
     {
-        public UriReportSource ReportSource { get; } = new UriReportSource();
+        public Reporting.UriReportSource ReportSource { get; } = new Reporting.UriReportSource();
 
         protected override void RenderContents(HtmlTextWriter writer)
         {
             foreach (XElement source in XDocument.Load(Context.Server.MapPath(ReportSource.Uri)).Descendants("SqlDataSource"))
             {
-                using (var connection = new MySqlConnection((string)Evaluate(source.Attribute("ConnectionString").Value)))
-                using (var command = new MySqlCommand(source.Attribute("SelectCommand").Value, connection))
+                using (var connection = new MySqlConnection((string)Evaluate((string)source.Attribute("ConnectionString"))))
+                using (var command = new MySqlCommand((string)source.Attribute("SelectCommand"), connection))
                 {
                     foreach (XElement parameter in source.Descendants("SqlDataSourceParameter"))
-                        command.Parameters.AddWithValue(parameter.Attribute("Name").Value, Evaluate(parameter.Attribute("Value").Value));
+                        command.Parameters.AddWithValue((string)parameter.Attribute("Name"), Evaluate((string)parameter.Attribute("Value")));
                     connection.Open();
                     using (MySqlDataReader reader = command.ExecuteReader())
                     {
-                        Func<Func<int, object>, string> cells = cell => string.Join("", Enumerable.Range(0, reader.FieldCount).Select(i => "<td>" + HttpUtility.HtmlEncode(cell(i)) + "</td>"));
-                        writer.Write("<table><caption>" + HttpUtility.HtmlEncode(source.Attribute("Name").Value) + "</caption><tr>" + cells(reader.GetName).Replace("td>", "th>") + "</tr>");
+                        Func<Func<int, object>, string> row = cell => "<tr>" + string.Concat(Enumerable.Range(0, reader.FieldCount).Select(i => "<td>" + HttpUtility.HtmlEncode(cell(i)) + "</td>")) + "</tr>";
+                        writer.Write("<table><caption>" + HttpUtility.HtmlEncode((string)source.Attribute("Name")) + "</caption>" + row(reader.GetName).Replace("td>", "th>"));
                         while (reader.Read())
-                            writer.Write("<tr>" + cells(reader.GetValue) + "</tr>");
+                            writer.Write(row(reader.GetValue));
                         writer.Write("</table>");
                     }
                 }
