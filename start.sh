@@ -4,11 +4,7 @@ set -e
 cd "$(dirname "$0")"
 dotnet build src/PROJETO.csproj > /dev/null
 D=$PWD/.db
-if [ ! -d $D ]; then
-  mkdir $D
-  mariadb-install-db --datadir=$D/data > /dev/null
-  new=1
-fi
+if [ ! -d $D ]; then mkdir $D; mariadb-install-db --datadir=$D/data > /dev/null; new=1; fi
 mariadbd --user=root --datadir=$D/data --socket=$D/sock --bind-address=127.0.0.1 --port=3306 &> $D/mariadb.log & echo $! > $D/pids
 until mariadb-admin --socket=$D/sock ping > /dev/null 2>&1; do sleep 1; done
 if [ -n "$new" ]; then

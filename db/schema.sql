@@ -7,3 +7,6 @@ CREATE TABLE membro (id INT PRIMARY KEY, nome VARCHAR(100), nascimento DATE, cel
 CREATE TABLE evento (id INT PRIMARY KEY, nome VARCHAR(100), data DATE);
 CREATE TABLE turma (id INT PRIMARY KEY, nome VARCHAR(100));
 CREATE TABLE inscricao (membro_id INT, evento_id INT NULL, turma_id INT NULL);
+CREATE TABLE reuniao (id INT PRIMARY KEY, celula_id INT NULL, data DATE);
+CREATE TABLE presenca (reuniao_id INT, membro_id INT);
+CREATE TABLE pontuacao (celula_id INT, data DATE, pontos INT);

@@ -46,7 +46,7 @@ namespace Telerik.ReportViewer.WebForms
             }
         }
 
-        // A value that starts with = is an expression: Parameters.NAME.Value, 'text', or Namespace.Type.Method(argument, ...).
+        // =Parameters.NAME.Value, ='text' or =Namespace.Type.Method(argument, ...) of a public static method
         private object Evaluate(string value)
         {
             if (!value.StartsWith("="))

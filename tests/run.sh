@@ -53,5 +53,18 @@ check "DadosInscritos</caption><tr>\(<th>[a-z]*</th>\)*</tr></table>"
 report RelInscritosTurma.aspx?ParamIdTurma=1
 check "<td>Batismo</td><td>Diego</td></tr><tr><td>Batismo</td><td>Elisa</td></tr></table>"
 
+report RelBoletim.aspx
+check "<td>Alfa</td><td>07/01/2026</td><td>3</td>"
+report RelFreqCelMensal.aspx
+check "<td>Alfa</td><td>2026-01</td><td>2</td><td>4</td></tr><tr><td>Alfa</td><td>2026-02</td><td>1</td><td>1</td>"
+report RelFreqCelebracaoMensal.aspx
+check "<td>2026-01</td><td>1</td><td>2</td></tr><tr><td>2026-02</td><td>2</td><td>4</td>"
+report RelFrequenciaIgreja.aspx
+check "<td>Carla</td><td>1</td><td>2</td>"
+report RelListaPresenteCelula.aspx
+check "<td>Alfa</td><td>07/01/2026</td><td>Ana</td></tr><tr><td>Alfa</td><td>07/01/2026</td><td>Bruno</td>"
+report Rel_RanckPontuacao.aspx
+check "<td>Alfa</td><td>22</td></tr><tr><td>Beta</td><td>20</td></tr><tr><td>Gama</td><td>3</td>"
+
 echo "$passed passed, $failed failed"
 [ $failed = 0 ]
