@@ -6,7 +6,7 @@ namespace PROJETO.Reports
     {
         protected override void OnLoad(EventArgs e)
         {
-            Utility.CheckAuthentication((System.Web.UI.Page)this, true);
+            Utility.CheckAuthentication(this, true);
         }
 
         protected override void OnInit(EventArgs e) {
